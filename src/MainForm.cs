@@ -241,14 +241,14 @@ namespace OpenGLHouse
 
         private void OnRotationThanTranslation(object sender, EventArgs e)
         {
-            FirstTranslateThanRotate = true;
+            FirstTranslateThanRotate = false;
             FirstRotateThanTranslateMenuItem.Checked = true;
             FirstTranslateThanRotateMenuItem.Checked = false;
         }
 
         private void OnTranslationThanRotation(object sender, EventArgs e)
         {
-            FirstTranslateThanRotate = false;
+            FirstTranslateThanRotate = true;
             FirstRotateThanTranslateMenuItem.Checked = false;
             FirstTranslateThanRotateMenuItem.Checked = true;
         }
