@@ -30,7 +30,6 @@ namespace SharpGL
         /// </summary>
         public int FrameRate
         {
-            get { return 1000 / _Timer.Interval; }
             set { _Timer.Interval = 1000 / value; }
         }
 
