@@ -42,17 +42,17 @@ namespace OpenGLHouse
             this.rotateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.RotateLeftMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.RotateRightMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.upToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.downToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.forwardToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.backToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.RotateUpMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.RotateDownMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.RotateClockwiseMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.RotateCounterclockwiseMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.translateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.leftToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.rightToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.upToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.downToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.forwardToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.backToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.TranslateLeftMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.TranslateRightMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.TranslateUpMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.TranslateDownMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.TranslateForwardMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.TranslateBackMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.resetViewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripContainer1.ContentPanel.SuspendLayout();
             this.toolStripContainer1.TopToolStripPanel.SuspendLayout();
@@ -182,10 +182,10 @@ namespace OpenGLHouse
             this.rotateToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.RotateLeftMenuItem,
             this.RotateRightMenuItem,
-            this.upToolStripMenuItem,
-            this.downToolStripMenuItem,
-            this.forwardToolStripMenuItem,
-            this.backToolStripMenuItem});
+            this.RotateUpMenuItem,
+            this.RotateDownMenuItem,
+            this.RotateClockwiseMenuItem,
+            this.RotateCounterclockwiseMenuItem});
             this.rotateToolStripMenuItem.Name = "rotateToolStripMenuItem";
             this.rotateToolStripMenuItem.Size = new System.Drawing.Size(52, 20);
             this.rotateToolStripMenuItem.Text = "R&otate";
@@ -210,102 +210,102 @@ namespace OpenGLHouse
             this.RotateRightMenuItem.Text = "&Right";
             this.RotateRightMenuItem.Click += new System.EventHandler(this.OnRotateRight);
             // 
-            // upToolStripMenuItem
+            // RotateUpMenuItem
             // 
-            this.upToolStripMenuItem.Name = "upToolStripMenuItem";
-            this.upToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Up)));
-            this.upToolStripMenuItem.Size = new System.Drawing.Size(234, 22);
-            this.upToolStripMenuItem.Text = "&Up";
-            this.upToolStripMenuItem.Click += new System.EventHandler(this.OnRotateUp);
+            this.RotateUpMenuItem.Name = "RotateUpMenuItem";
+            this.RotateUpMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Up)));
+            this.RotateUpMenuItem.Size = new System.Drawing.Size(234, 22);
+            this.RotateUpMenuItem.Text = "&Up";
+            this.RotateUpMenuItem.Click += new System.EventHandler(this.OnRotateUp);
             // 
-            // downToolStripMenuItem
+            // RotateDownMenuItem
             // 
-            this.downToolStripMenuItem.Name = "downToolStripMenuItem";
-            this.downToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Down)));
-            this.downToolStripMenuItem.Size = new System.Drawing.Size(234, 22);
-            this.downToolStripMenuItem.Text = "&Down";
-            this.downToolStripMenuItem.Click += new System.EventHandler(this.OnRotateDown);
+            this.RotateDownMenuItem.Name = "RotateDownMenuItem";
+            this.RotateDownMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Down)));
+            this.RotateDownMenuItem.Size = new System.Drawing.Size(234, 22);
+            this.RotateDownMenuItem.Text = "&Down";
+            this.RotateDownMenuItem.Click += new System.EventHandler(this.OnRotateDown);
             // 
-            // forwardToolStripMenuItem
+            // RotateClockwiseMenuItem
             // 
-            this.forwardToolStripMenuItem.Name = "forwardToolStripMenuItem";
-            this.forwardToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Oemplus)));
-            this.forwardToolStripMenuItem.Size = new System.Drawing.Size(234, 22);
-            this.forwardToolStripMenuItem.Text = "&Clockwise";
-            this.forwardToolStripMenuItem.Click += new System.EventHandler(this.OnRotateClockwise);
+            this.RotateClockwiseMenuItem.Name = "RotateClockwiseMenuItem";
+            this.RotateClockwiseMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Oemplus)));
+            this.RotateClockwiseMenuItem.Size = new System.Drawing.Size(234, 22);
+            this.RotateClockwiseMenuItem.Text = "&Clockwise";
+            this.RotateClockwiseMenuItem.Click += new System.EventHandler(this.OnRotateClockwise);
             // 
-            // backToolStripMenuItem
+            // RotateCounterclockwiseMenuItem
             // 
-            this.backToolStripMenuItem.Name = "backToolStripMenuItem";
-            this.backToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.OemMinus)));
-            this.backToolStripMenuItem.Size = new System.Drawing.Size(234, 22);
-            this.backToolStripMenuItem.Text = "&Counterclockwise";
-            this.backToolStripMenuItem.Click += new System.EventHandler(this.OnRotateCounterclockwise);
+            this.RotateCounterclockwiseMenuItem.Name = "RotateCounterclockwiseMenuItem";
+            this.RotateCounterclockwiseMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.OemMinus)));
+            this.RotateCounterclockwiseMenuItem.Size = new System.Drawing.Size(234, 22);
+            this.RotateCounterclockwiseMenuItem.Text = "&Counterclockwise";
+            this.RotateCounterclockwiseMenuItem.Click += new System.EventHandler(this.OnRotateCounterclockwise);
             // 
             // translateToolStripMenuItem
             // 
             this.translateToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.leftToolStripMenuItem,
-            this.rightToolStripMenuItem,
-            this.upToolStripMenuItem1,
-            this.downToolStripMenuItem1,
-            this.forwardToolStripMenuItem1,
-            this.backToolStripMenuItem1});
+            this.TranslateLeftMenuItem,
+            this.TranslateRightMenuItem,
+            this.TranslateUpMenuItem,
+            this.TranslateDownMenuItem,
+            this.TranslateForwardMenuItem,
+            this.TranslateBackMenuItem});
             this.translateToolStripMenuItem.Name = "translateToolStripMenuItem";
             this.translateToolStripMenuItem.Size = new System.Drawing.Size(64, 20);
             this.translateToolStripMenuItem.Text = "&Translate";
             // 
-            // leftToolStripMenuItem
+            // TranslateLeftMenuItem
             // 
-            this.leftToolStripMenuItem.Name = "leftToolStripMenuItem";
-            this.leftToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((((((System.Windows.Forms.Keys.LButton | System.Windows.Forms.Keys.MButton) 
+            this.TranslateLeftMenuItem.Name = "TranslateLeftMenuItem";
+            this.TranslateLeftMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((((((System.Windows.Forms.Keys.LButton | System.Windows.Forms.Keys.MButton) 
             | System.Windows.Forms.Keys.Space) 
             | System.Windows.Forms.Keys.Control) 
             | System.Windows.Forms.Keys.Left) 
             | System.Windows.Forms.Keys.Left)));
-            this.leftToolStripMenuItem.Size = new System.Drawing.Size(187, 22);
-            this.leftToolStripMenuItem.Text = "&Left";
-            this.leftToolStripMenuItem.Click += new System.EventHandler(this.OnTranslateLeft);
+            this.TranslateLeftMenuItem.Size = new System.Drawing.Size(187, 22);
+            this.TranslateLeftMenuItem.Text = "&Left";
+            this.TranslateLeftMenuItem.Click += new System.EventHandler(this.OnTranslateLeft);
             // 
-            // rightToolStripMenuItem
+            // TranslateRightMenuItem
             // 
-            this.rightToolStripMenuItem.Name = "rightToolStripMenuItem";
-            this.rightToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Right)));
-            this.rightToolStripMenuItem.Size = new System.Drawing.Size(187, 22);
-            this.rightToolStripMenuItem.Text = "&Right";
-            this.rightToolStripMenuItem.Click += new System.EventHandler(this.OnTranslateRight);
+            this.TranslateRightMenuItem.Name = "TranslateRightMenuItem";
+            this.TranslateRightMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Right)));
+            this.TranslateRightMenuItem.Size = new System.Drawing.Size(187, 22);
+            this.TranslateRightMenuItem.Text = "&Right";
+            this.TranslateRightMenuItem.Click += new System.EventHandler(this.OnTranslateRight);
             // 
-            // upToolStripMenuItem1
+            // TranslateUpMenuItem
             // 
-            this.upToolStripMenuItem1.Name = "upToolStripMenuItem1";
-            this.upToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Up)));
-            this.upToolStripMenuItem1.Size = new System.Drawing.Size(187, 22);
-            this.upToolStripMenuItem1.Text = "&Up";
-            this.upToolStripMenuItem1.Click += new System.EventHandler(this.OnTranslateUp);
+            this.TranslateUpMenuItem.Name = "TranslateUpMenuItem";
+            this.TranslateUpMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Up)));
+            this.TranslateUpMenuItem.Size = new System.Drawing.Size(187, 22);
+            this.TranslateUpMenuItem.Text = "&Up";
+            this.TranslateUpMenuItem.Click += new System.EventHandler(this.OnTranslateUp);
             // 
-            // downToolStripMenuItem1
+            // TranslateDownMenuItem
             // 
-            this.downToolStripMenuItem1.Name = "downToolStripMenuItem1";
-            this.downToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Down)));
-            this.downToolStripMenuItem1.Size = new System.Drawing.Size(187, 22);
-            this.downToolStripMenuItem1.Text = "&Down";
-            this.downToolStripMenuItem1.Click += new System.EventHandler(this.OnTranslateDown);
+            this.TranslateDownMenuItem.Name = "TranslateDownMenuItem";
+            this.TranslateDownMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Down)));
+            this.TranslateDownMenuItem.Size = new System.Drawing.Size(187, 22);
+            this.TranslateDownMenuItem.Text = "&Down";
+            this.TranslateDownMenuItem.Click += new System.EventHandler(this.OnTranslateDown);
             // 
-            // forwardToolStripMenuItem1
+            // TranslateForwardMenuItem
             // 
-            this.forwardToolStripMenuItem1.Name = "forwardToolStripMenuItem1";
-            this.forwardToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Oemplus)));
-            this.forwardToolStripMenuItem1.Size = new System.Drawing.Size(187, 22);
-            this.forwardToolStripMenuItem1.Text = "&Forward";
-            this.forwardToolStripMenuItem1.Click += new System.EventHandler(this.OnTranslateForward);
+            this.TranslateForwardMenuItem.Name = "TranslateForwardMenuItem";
+            this.TranslateForwardMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Oemplus)));
+            this.TranslateForwardMenuItem.Size = new System.Drawing.Size(187, 22);
+            this.TranslateForwardMenuItem.Text = "&Forward";
+            this.TranslateForwardMenuItem.Click += new System.EventHandler(this.OnTranslateForward);
             // 
-            // backToolStripMenuItem1
+            // TranslateBackMenuItem
             // 
-            this.backToolStripMenuItem1.Name = "backToolStripMenuItem1";
-            this.backToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.OemMinus)));
-            this.backToolStripMenuItem1.Size = new System.Drawing.Size(187, 22);
-            this.backToolStripMenuItem1.Text = "&Back";
-            this.backToolStripMenuItem1.Click += new System.EventHandler(this.OnTranslateBack);
+            this.TranslateBackMenuItem.Name = "TranslateBackMenuItem";
+            this.TranslateBackMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.OemMinus)));
+            this.TranslateBackMenuItem.Size = new System.Drawing.Size(187, 22);
+            this.TranslateBackMenuItem.Text = "&Back";
+            this.TranslateBackMenuItem.Click += new System.EventHandler(this.OnTranslateBack);
             // 
             // resetViewToolStripMenuItem
             // 
@@ -351,20 +351,20 @@ namespace OpenGLHouse
         private System.Windows.Forms.ToolStripMenuItem rotateToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem RotateLeftMenuItem;
         private System.Windows.Forms.ToolStripMenuItem RotateRightMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem upToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem downToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem RotateUpMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem RotateDownMenuItem;
         private System.Windows.Forms.ToolStripMenuItem translateToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem leftToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem rightToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem upToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem downToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem TranslateLeftMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem TranslateRightMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem TranslateUpMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem TranslateDownMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         private System.Windows.Forms.ToolStripMenuItem FirstTranslateThanRotateMenuItem;
         private System.Windows.Forms.ToolStripMenuItem FirstRotateThanTranslateMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem forwardToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem backToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem forwardToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem backToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem RotateClockwiseMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem RotateCounterclockwiseMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem TranslateForwardMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem TranslateBackMenuItem;
         private System.Windows.Forms.ToolStripMenuItem resetViewToolStripMenuItem;
     }
 }
