@@ -47,13 +47,13 @@ namespace OpenGLHouse
             // identity into the modelview every frame, which would wipe a LookAt placed there.
             if (Perspective)
             {
-                OpenGlControl.OpenGL.Perspective(45, (double) OpenGlControl.Width/OpenGlControl.Height, 0.1, 100.0);
+                gl.Perspective(45, (double) OpenGlControl.Width/OpenGlControl.Height, 0.1, 100.0);
             }
             else
             {
                 // The eye sits at z=8, so near 2 and far 10 cover depths 2..10 in front of it. The
                 // house (z -1..1) lies at depths 7..9, inside that range.
-                OpenGlControl.OpenGL.Ortho(-3, 3, -3, 3, 2, 10);
+                gl.Ortho(-3, 3, -3, 3, 2, 10);
             }
 
             // The eye is at (0,2,8), looking straight down -z at wall mid-height (y=2). This is
